@@ -398,6 +398,7 @@ namespace TravelClock
             DnHr.Visible = false;
             UpMin.Visible = true;
             DnMin.Visible = true;
+            AMPM.Visible = false;
 
         }
 
