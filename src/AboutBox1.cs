@@ -14,14 +14,14 @@ namespace TravelClock
         {
             InitializeComponent();
 
-            Assembly Program = Assembly.GetExecutingAssembly();
-            string title = ((AssemblyTitleAttribute)Attribute.GetCustomAttribute(Program, typeof(AssemblyTitleAttribute))).Title;
+            Assembly assembly = Assembly.GetExecutingAssembly();
+            string title = ((AssemblyTitleAttribute)Attribute.GetCustomAttribute(assembly, typeof(AssemblyTitleAttribute))).Title;
 
             Text = "About " + title;
             TitleLabel.Text = title;
-            VersionLabel.Text = "Version " + Program.GetName().Version.ToString();
-            CopyrightLabel.Text = ((AssemblyCopyrightAttribute)Attribute.GetCustomAttribute(Program, typeof(AssemblyCopyrightAttribute))).Copyright;
-            DescriptionBox.Text = ((AssemblyDescriptionAttribute)Attribute.GetCustomAttribute(Program, typeof(AssemblyDescriptionAttribute))).Description;
+            VersionLabel.Text = "Version " + assembly.GetName().Version.ToString();
+            CopyrightLabel.Text = ((AssemblyCopyrightAttribute)Attribute.GetCustomAttribute(assembly, typeof(AssemblyCopyrightAttribute))).Copyright;
+            DescriptionBox.Text = ((AssemblyDescriptionAttribute)Attribute.GetCustomAttribute(assembly, typeof(AssemblyDescriptionAttribute))).Description;
         }
     }
 }
