@@ -1025,6 +1025,7 @@ namespace TravelClock
         {
             AboutBox1 AB = new AboutBox1();
             AB.ShowDialog();
+            AB.Dispose();
         }
     }
     
