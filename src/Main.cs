@@ -131,7 +131,7 @@ namespace TravelClock
             GetVolume();
             // The startup volume is kept so the alarm can ring at it and so it can be restored
             // when the form closes.
-            InitialVolume = Speaker.Volumne;
+            InitialVolume = Speaker.Volume;
 
             Radio1Button.number = 1;
             Radio2Button.number = 2;
@@ -279,8 +279,8 @@ namespace TravelClock
                             // The speaker goes back to the volume it had at startup before
                             // ringing, so a volume lowered for the radio does not mute the alarm.
                             // The slider is moved to match.
-                            Speaker.Volumne = InitialVolume;
-                            VolumeBar.Value = (int)Speaker.Volumne;
+                            Speaker.Volume = InitialVolume;
+                            VolumeBar.Value = (int)Speaker.Volume;
                             // The sound file repeats up to 99 times, until the alarm button turns
                             // it off.
                             axWindowsMediaPlayer1.settings.playCount = 99;
@@ -838,12 +838,12 @@ namespace TravelClock
 
         private void GetVolume()
         {
-            VolumeBar.Value = (int)Speaker.Volumne;
+            VolumeBar.Value = (int)Speaker.Volume;
         }
 
         private void VolumeBar_ValueChanged(object sender, System.EventArgs e)
         {
-            Speaker.Volumne = (ushort)VolumeBar.Value;
+            Speaker.Volume = (ushort)VolumeBar.Value;
         }
 
 
@@ -859,7 +859,7 @@ namespace TravelClock
             // so the next time the program is started
             // the correct url's and buttons are showing
 
-            Speaker.Volumne = InitialVolume;
+            Speaker.Volume = InitialVolume;
             if (isDirty)
             {
                 MClass.Button1Caption = Radio1Button.Text;

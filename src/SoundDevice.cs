@@ -5,7 +5,7 @@ namespace TravelClock
 {
     /// <summary>
     /// The volume of the first device of one kind, through winmm.dll. The 32-bit volume holds
-    /// the left channel in its low word and the right in its high word: Volumne reads the left
+    /// the left channel in its low word and the right in its high word: Volume reads the left
     /// channel and sets both to the same value.
     /// </summary>
     public class SoundDevice
@@ -30,7 +30,7 @@ namespace TravelClock
             Device = device;
         }
 
-        public ushort Volumne
+        public ushort Volume
         {
             get
             {

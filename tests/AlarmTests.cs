@@ -27,7 +27,7 @@ public class AlarmTests : ClockTest
         Assert.Equal(99, player.settings.playCount);
         Assert.Equal("C:\\Windows\\Media\\Ding.wav", player.URL);
         Assert.Equal(startup, volume.Value);
-        Assert.Equal(startup, new SoundDevice(DeviceTypes.Wave).Volumne);
+        Assert.Equal(startup, new SoundDevice(DeviceTypes.Wave).Volume);
 
         player.URL = null;
         Tick(main);
@@ -66,13 +66,13 @@ public class AlarmTests : ClockTest
     {
         Main main = Start();
         TrackBar volume = Find<TrackBar>(main, "VolumeBar");
-        int startup = new SoundDevice(DeviceTypes.Wave).Volumne;
+        int startup = new SoundDevice(DeviceTypes.Wave).Volume;
         Assert.Equal(startup, volume.Value);
 
         volume.Value = 12345;
-        Assert.Equal(12345, new SoundDevice(DeviceTypes.Wave).Volumne);
+        Assert.Equal(12345, new SoundDevice(DeviceTypes.Wave).Volume);
 
         main.Close();
-        Assert.Equal(startup, new SoundDevice(DeviceTypes.Wave).Volumne);
+        Assert.Equal(startup, new SoundDevice(DeviceTypes.Wave).Volume);
     }
 }
