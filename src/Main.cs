@@ -126,7 +126,7 @@ namespace TravelClock
 
             axWindowsMediaPlayer1.settings.volume = 100;
             // ----------------------
-            VolumeBar.Maximum = 65535;
+            VolumeBar.Maximum = ushort.MaxValue;
             VolumeBar.Minimum = 0;
             GetVolume();
             // The startup volume is kept so the alarm can ring at it and so it can be restored
@@ -280,7 +280,7 @@ namespace TravelClock
                             // ringing, so a volume lowered for the radio does not mute the alarm.
                             // The slider is moved to match.
                             Speaker.Volume = InitialVolume;
-                            VolumeBar.Value = (int)Speaker.Volume;
+                            VolumeBar.Value = Speaker.Volume;
                             // The sound file repeats up to 99 times, until the alarm button turns
                             // it off.
                             axWindowsMediaPlayer1.settings.playCount = 99;
@@ -838,7 +838,7 @@ namespace TravelClock
 
         private void GetVolume()
         {
-            VolumeBar.Value = (int)Speaker.Volume;
+            VolumeBar.Value = Speaker.Volume;
         }
 
         private void VolumeBar_ValueChanged(object sender, System.EventArgs e)
