@@ -201,7 +201,7 @@ namespace TravelClock
             //
             string hourstring,
                 minstring,
-                secstrings;
+                secstring;
 
             int Hour,
                 Minute,
@@ -254,14 +254,14 @@ namespace TravelClock
 
             if (Second < 10)
             {
-                secstrings = "0" + Second.ToString();
+                secstring = "0" + Second.ToString();
             }
             else
             {
-                secstrings = Second.ToString();
+                secstring = Second.ToString();
             }
 
-            SecondsFace.Text = secstrings;
+            SecondsFace.Text = secstring;
             MinutesFace.Text = minstring;
             HourFace.Text = hourstring;
 
@@ -490,13 +490,13 @@ namespace TravelClock
         /// Left-pads a single character to two, for example "7" becomes "07". Longer strings are
         /// returned as they are.
         /// </summary>
-        private string PadTheText(string hourstring)
+        private string PadTheText(string text)
         {
-            if (hourstring.Length < 2)
+            if (text.Length < 2)
             {
-                hourstring = "0" + hourstring;
+                text = "0" + text;
             }
-            return (hourstring);
+            return (text);
         }
 
          /// <summary>
@@ -610,21 +610,21 @@ namespace TravelClock
         /// </summary>
         private void UpMinutesClicked(object sender, System.EventArgs e)
         {
-            int downnum;
+            int minutesnum;
             if (DisplayAlarm1)
             {
-                downnum = Convert.ToInt32(Alarm1Minutes);
-                downnum++;
+                minutesnum = Convert.ToInt32(Alarm1Minutes);
+                minutesnum++;
 
-                if (downnum < 60)
+                if (minutesnum < 60)
                 {
-                    if (downnum < 10)
+                    if (minutesnum < 10)
                     {
-                        Alarm1Minutes = "0" + downnum.ToString();
+                        Alarm1Minutes = "0" + minutesnum.ToString();
                     }
                     else
                     {
-                        Alarm1Minutes = downnum.ToString();
+                        Alarm1Minutes = minutesnum.ToString();
                     }
                 }
                 else
@@ -635,48 +635,48 @@ namespace TravelClock
             }
             else
             {
-                downnum = Convert.ToInt32(Alarm2Minutes);
-                downnum++;
+                minutesnum = Convert.ToInt32(Alarm2Minutes);
+                minutesnum++;
 
-                if (downnum < 60)
+                if (minutesnum < 60)
                 {
-                    if (downnum < 10)
+                    if (minutesnum < 10)
                     {
-                        Alarm2Minutes = "0" + downnum.ToString();
+                        Alarm2Minutes = "0" + minutesnum.ToString();
                     }
                     else
                     {
-                        Alarm2Minutes = downnum.ToString();
+                        Alarm2Minutes = minutesnum.ToString();
                     }
                 }
                 else
                 {
                     Alarm2Minutes = "00";
                     // Keeps SleepMin equal to the "00" shown after wrapping past 59.
-                    downnum = 0;
+                    minutesnum = 0;
                 }
                 MinutesFace.Text = Alarm2Minutes;
-                SleepMin = downnum;
+                SleepMin = minutesnum;
             }
             
         }
         private void DnMinutesClicked(object sender, System.EventArgs e)
         {
-            int downnum;
+            int minutesnum;
             if (DisplayAlarm1)
             {
-                downnum = Convert.ToInt32(Alarm1Minutes);
-                downnum--;
+                minutesnum = Convert.ToInt32(Alarm1Minutes);
+                minutesnum--;
 
-                if (downnum >= 0)
+                if (minutesnum >= 0)
                 {
-                    if (downnum < 10)
+                    if (minutesnum < 10)
                     {
-                        Alarm1Minutes = "0" + downnum.ToString();
+                        Alarm1Minutes = "0" + minutesnum.ToString();
                     }
                     else
                     {
-                        Alarm1Minutes = downnum.ToString();
+                        Alarm1Minutes = minutesnum.ToString();
                     }
                 }
                 else
@@ -687,28 +687,28 @@ namespace TravelClock
             }
             else
             {
-                downnum = Convert.ToInt32(Alarm2Minutes);
-                downnum--;
+                minutesnum = Convert.ToInt32(Alarm2Minutes);
+                minutesnum--;
 
-                if (downnum >= 0)
+                if (minutesnum >= 0)
                 {
-                    if (downnum < 10)
+                    if (minutesnum < 10)
                     {
-                        Alarm2Minutes = "0" + downnum.ToString();
+                        Alarm2Minutes = "0" + minutesnum.ToString();
                     }
                     else
                     {
-                        Alarm2Minutes = downnum.ToString();
+                        Alarm2Minutes = minutesnum.ToString();
                     }
                 }
                 else
                 {
                     Alarm2Minutes = "59";
                     // Keeps SleepMin equal to the "59" shown after wrapping below 00.
-                    downnum = 59;
+                    minutesnum = 59;
                 }
                 MinutesFace.Text = Alarm2Minutes;
-                SleepMin = downnum;
+                SleepMin = minutesnum;
             }
         }
 
