@@ -852,7 +852,7 @@ namespace TravelClock
         /// Restores the startup system volume on exit. Captions, links and the alarm sound are
         /// written to the registry only if something changed in this run.
         /// </summary>
-        private void Form1_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void Main_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
 
             // write out the registry conditions
