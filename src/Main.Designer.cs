@@ -60,7 +60,7 @@ namespace TravelClock
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.Button2Context = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.RadiSoundContext = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.AlarmSoundContext = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.configToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -101,7 +101,7 @@ namespace TravelClock
             this.Button4Context.SuspendLayout();
             this.Button3Context.SuspendLayout();
             this.Button2Context.SuspendLayout();
-            this.RadiSoundContext.SuspendLayout();
+            this.AlarmSoundContext.SuspendLayout();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -464,12 +464,12 @@ namespace TravelClock
             this.toolStripMenuItem1.ToolTipText = "Right Click to Change Station";
             this.toolStripMenuItem1.Click += new System.EventHandler(this.Button2URL);
             // 
-            // RadiSoundContext
+            // AlarmSoundContext
             // 
-            this.RadiSoundContext.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.AlarmSoundContext.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem4});
-            this.RadiSoundContext.Name = "Button1Context";
-            this.RadiSoundContext.Size = new System.Drawing.Size(186, 26);
+            this.AlarmSoundContext.Name = "Button1Context";
+            this.AlarmSoundContext.Size = new System.Drawing.Size(186, 26);
             // 
             // toolStripMenuItem4
             // 
@@ -647,7 +647,7 @@ namespace TravelClock
             // 
             // SleepButton
             // 
-            this.SleepButton.ContextMenuStrip = this.RadiSoundContext;
+            this.SleepButton.ContextMenuStrip = this.AlarmSoundContext;
             this.SleepButton.FlatAppearance.BorderSize = 5;
             this.SleepButton.Location = new System.Drawing.Point(435, 180);
             this.SleepButton.Name = "SleepButton";
@@ -707,7 +707,7 @@ namespace TravelClock
             // 
             // AlarmButton
             // 
-            this.AlarmButton.ContextMenuStrip = this.RadiSoundContext;
+            this.AlarmButton.ContextMenuStrip = this.AlarmSoundContext;
             this.AlarmButton.FlatAppearance.BorderSize = 5;
             this.helpProvider1.SetHelpKeyword(this.AlarmButton, "Alarm");
             this.helpProvider1.SetHelpNavigator(this.AlarmButton, System.Windows.Forms.HelpNavigator.Index);
@@ -771,7 +771,7 @@ namespace TravelClock
             this.Button4Context.ResumeLayout(false);
             this.Button3Context.ResumeLayout(false);
             this.Button2Context.ResumeLayout(false);
-            this.RadiSoundContext.ResumeLayout(false);
+            this.AlarmSoundContext.ResumeLayout(false);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);

@@ -59,7 +59,7 @@ namespace TravelClock
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
         private System.Windows.Forms.ContextMenuStrip Button4Context;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
-        private System.Windows.Forms.ContextMenuStrip RadiSoundContext;
+        private System.Windows.Forms.ContextMenuStrip AlarmSoundContext;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem configToolStripMenuItem;
@@ -804,7 +804,7 @@ namespace TravelClock
 
         private void Radio3Button_Click(object sender, System.EventArgs e)
         {
-                // Rario button #3
+                // Radio button #3
 
                 ChannelWindow.Text = Radio3Button.Text;
                 WebConnector.Navigate(Radio3Button.urlname);
